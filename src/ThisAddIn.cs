@@ -84,6 +84,20 @@ namespace OutlookAddIn1
         }
 
         /// <summary>
+        ///  ツールメニューの取得
+        /// </summary>
+        private void ThisAddIn_ToolStrip(Office._CommandBars oMenuBar)
+        {
+            // The built-in Tools menu has the Id 30007, whatever its caption.
+            Office.CommandBarPopup oTools = (Office.CommandBarPopup)oMenuBar.ActiveMenuBar.FindControl(Office.MsoControlType.msoControlPopup, 30007);
+
+            m_oCmdBar = oTools.CommandBar;
+            this.ThisAddIn_AddMenu(m_oCmdBar.Controls);
+
+            button.Click += new Office._CommandBarButtonEvents_ClickEventHandler(button_Click);
+        }
+
+        /// <summary>
         ///  ツールメニューの追加
         /// </summary>
         private void ThisAddIn_AddMenu(Office.CommandBarControls ctrls)
@@ -99,13 +113,14 @@ namespace OutlookAddIn1
                 // let a duplicate be added.
                 if (ctrl.Caption == "ドメイン置換...")
                 {
+                    button = (Office.CommandBarButton)ctrl;
                     return;
                 }
             }
 
             // The last argument false makes the button permanent rather than temporary, so it
             // survives restarts. That is why the caption check above is needed.
-            Office.CommandBarButton button = (Office.CommandBarButton)ctrls.Add(Office.MsoControlType.msoControlButton, Missing, Missing, Missing, false);
+            button = (Office.CommandBarButton)ctrls.Add(Office.MsoControlType.msoControlButton, Missing, Missing, Missing, false);
 
 
             button.Caption = "ドメイン置換...";
