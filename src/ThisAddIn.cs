@@ -28,10 +28,13 @@ namespace OutlookAddIn1
             // handled.
             oNS.Logon(Missing.Value, Missing.Value, true, true);
 
-            // Startup needs an open main window, because ActiveExplorer returns null when there is
-            // none.
-            Office._CommandBars oMenuBar = this.Application.ActiveExplorer().CommandBars;
-            this.ThisAddIn_ToolStrip(oMenuBar);
+            // ActiveExplorer returns null when Outlook starts without an open main window; then
+            // there is no menu bar to add to.
+            if (this.Application.ActiveExplorer() != null)
+            {
+                Office._CommandBars oMenuBar = this.Application.ActiveExplorer().CommandBars;
+                this.ThisAddIn_ToolStrip(oMenuBar);
+            }
 
             oNS.Logoff();
         }
@@ -70,17 +73,22 @@ namespace OutlookAddIn1
                 return;
             }
 
-            // The PATH value must exist under the key. If it is missing, ToString throws before
-            // anything is launched.
-            string execDir = (string)regkey.GetValue("PATH").ToString();
+            try
+            {
+                // The PATH value must exist under the key. If it is missing, ToString throws before
+                // anything is launched.
+                string execDir = (string)regkey.GetValue("PATH").ToString();
 
-            // For PATH "C:\Tools" this gives "C:\Tools\Outlook-DomainChange.exe".
-            string command = string.Format(@"{0}\Outlook-DomainChange.exe", execDir);
+                // For PATH "C:\Tools" this gives "C:\Tools\Outlook-DomainChange.exe".
+                string command = string.Format(@"{0}\Outlook-DomainChange.exe", execDir);
 
-            System.Diagnostics.Process.Start(command);
-
-            //閉じる
-            regkey.Close();
+                System.Diagnostics.Process.Start(command);
+            }
+            finally
+            {
+                //閉じる
+                regkey.Close();
+            }
         }
 
         /// <summary>

@@ -19,15 +19,16 @@ namespace OutlookAddIn1.Tests
         static readonly string Log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Outlook-DomainChange.log");
 
         // Globals takes one add-in per AppDomain and the Office runtime gives each add-in its own, so
-        // each start runs in a new one. Returns Temporary of each "ドメイン置換..." in the Tools menu.
-        static bool[] Start(bool earlierStart, bool click)
+        // each start runs in a new one. Returns Temporary of each "ドメイン置換..." in the Tools menu;
+        // a start given in place of the usual one returns null.
+        static bool[] Start(bool earlierStart, bool click, CrossAppDomainDelegate start = null)
         {
             AppDomain domain = AppDomain.CreateDomain("Outlook", null, AppDomain.CurrentDomain.SetupInformation);
             try
             {
                 domain.SetData("earlierStart", earlierStart);
                 domain.SetData("click", click);
-                domain.DoCallBack(StartInDomain);
+                domain.DoCallBack(start ?? StartInDomain);
                 return (bool[])domain.GetData("temporary");
             }
             finally
@@ -52,6 +53,11 @@ namespace OutlookAddIn1.Tests
             domain.SetData("temporary", tools.Cast<Office.CommandBarControl>().Where(c => c.Caption == Caption).Select(c => c.Temporary).ToArray());
         }
 
+        static void StartWithoutMainWindow()
+        {
+            Program.Load(new Outlook.Application(false)).OnShutdown();
+        }
+
         static int LogLines()
         {
             return File.Exists(Log) ? File.ReadAllLines(Log).Length : 0;
@@ -67,6 +73,12 @@ namespace OutlookAddIn1.Tests
         public void StartupAddsNoButtonWhereAnEarlierStartLeftOne()
         {
             Assert.Equal(new[] { false }, Start(true, false));
+        }
+
+        [Fact]
+        public void StartupWithoutMainWindowGoesOn()
+        {
+            Assert.Null(Start(false, false, StartWithoutMainWindow));
         }
 
         [Theory]

@@ -1,6 +1,6 @@
 // Stand-in for Outlook's object model (Microsoft.Office.Interop.Outlook), which can't be had here:
-// Outlook with its main window open, whose menu bar holds the Tools menu; only the members that the
-// add-in calls.
+// Outlook with its main window open, whose menu bar holds the Tools menu, or started without one;
+// only the members that the add-in calls.
 namespace Microsoft.Office.Interop.Outlook
 {
     using System.Reflection;
@@ -8,10 +8,16 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class Application
     {
-        private readonly Explorer explorer = new Explorer();
+        private readonly Explorer explorer;
+
+        public Application(bool mainWindow = true)
+        {
+            explorer = mainWindow ? new Explorer() : null;
+        }
 
         public Inspectors Inspectors { get; } = new Inspectors();
 
+        // Null when there is no main window.
         public Explorer ActiveExplorer()
         {
             return explorer;
