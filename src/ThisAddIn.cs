@@ -77,7 +77,7 @@ namespace OutlookAddIn1
             {
                 // The PATH value must exist under the key. If it is missing, ToString throws before
                 // anything is launched.
-                string execDir = (string)regkey.GetValue("PATH").ToString();
+                string execDir = regkey.GetValue("PATH").ToString();
 
                 // For PATH "C:\Tools" this gives "C:\Tools\Outlook-DomainChange.exe".
                 string command = string.Format(@"{0}\Outlook-DomainChange.exe", execDir);
